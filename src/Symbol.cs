@@ -1,0 +1,141 @@
+namespace Symbol
+{
+	public sealed partial class FixedEightInts : System.Collections.IEnumerable, System.Collections.Generic.IEnumerable<int>
+	{
+		public FixedEightInts()
+		{
+			// Every position starts at zero.
+			this.NullBasedArray = new int[8];
+
+		}
+		
+
+		public FixedEightInts Clone()
+		{
+			FixedEightInts copy = new FixedEightInts();
+
+			
+			// Copies all eight values into the new instance's own array, so later writes to either
+			// object don't reach the other.
+			System.Array.Copy( this.NullBasedArray, copy.NullBasedArray, 8);
+
+			return copy;
+		}
+
+		// Exposes the fixed integers like an array collection
+		[System.Runtime.CompilerServices.IndexerName( "index")]
+		internal int this[int left] {
+			// Positions run 0 to 7; any other position throws IndexOutOfRangeException from the
+			// array.
+			get { return this.NullBasedArray[left - 0]; }
+			set { this.NullBasedArray[left - 0] = value; }
+		}
+
+		// Exposes for-each loops to the exposed array
+		System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() {
+			// Return an enumerator from the array
+			return this.NullBasedArray.GetEnumerator();
+		}
+
+		// Exposes for-each loops to the exposed array
+
+		public System.Collections.Generic.IEnumerator<int> GetEnumerator() {
+			// Return an enumerator from the array
+			return ((System.Collections.Generic.IEnumerable<int>)this.NullBasedArray).GetEnumerator();
+		}
+
+		/// <summary>
+		/// Equal only when all eight positions match; the first differing position ends the loop.
+		/// </summary>
+		public static bool operator == ( FixedEightInts a, FixedEightInts b )
+		{
+			for (int i=0; i<8; i++)
+			{
+				if (a.NullBasedArray[i] != b.NullBasedArray[i])
+					return false;
+			}
+			return true;
+		}
+
+		/// <summary>
+		/// True as soon as any position differs, so this always gives the opposite of ==.
+		/// </summary>
+		public static bool operator != ( FixedEightInts a, FixedEightInts b )
+		{
+			for (int i=0; i<8; i++)
+			{
+				if (a.NullBasedArray[i] != b.NullBasedArray[i])
+					return true;
+			}
+			return false;
+		}
+	}
+}
+
+namespace Symbol
+{
+	public sealed partial class FixedEightIntBuffer : System.Collections.IEnumerable, System.Collections.Generic.IEnumerable<int>
+	{
+		public FixedEightIntBuffer()
+		{
+			this.NullBasedArray = new int[8];
+
+		}
+		
+
+		public FixedEightIntBuffer Clone()
+		{
+			FixedEightIntBuffer copy = new FixedEightIntBuffer();
+
+			
+			// Gives the copy its own eight values, independent of this instance.
+			System.Array.Copy( this.NullBasedArray, copy.NullBasedArray, 8);
+
+			return copy;
+		}
+
+		// Exposes the fixed integers like an array collection
+		[System.Runtime.CompilerServices.IndexerName( "index")]
+		internal int this[int left] {
+			// Only positions 0 to 7 exist; others throw from the array.
+			get { return this.NullBasedArray[left - 0]; }
+			set { this.NullBasedArray[left - 0] = value; }
+		}
+
+		// Exposes for-each loops to the exposed array
+		System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() {
+			// Return an enumerator from the array
+			return this.NullBasedArray.GetEnumerator();
+		}
+
+		// Exposes for-each loops to the exposed array
+
+		public System.Collections.Generic.IEnumerator<int> GetEnumerator() {
+			// Return an enumerator from the array
+			return ((System.Collections.Generic.IEnumerable<int>)this.NullBasedArray).GetEnumerator();
+		}
+
+		/// <summary>
+		/// Compares position by position, stopping at the first mismatch.
+		/// </summary>
+		public static bool operator == ( FixedEightIntBuffer a, FixedEightIntBuffer b )
+		{
+			for (int i=0; i<8; i++)
+			{
+				if (a.NullBasedArray[i] != b.NullBasedArray[i])
+					return false;
+			}
+			return true;
+		}
+
+		public static bool operator != ( FixedEightIntBuffer a, FixedEightIntBuffer b )
+		{
+			for (int i=0; i<8; i++)
+			{
+				if (a.NullBasedArray[i] != b.NullBasedArray[i])
+					return true;
+			}
+			return false;
+		}
+	}
+}
