@@ -2,6 +2,9 @@ namespace Symbol
 {
 	public sealed partial class FixedEightInts : System.Collections.IEnumerable, System.Collections.Generic.IEnumerable<int>
 	{
+		// The eight values, positions 0 to 7.
+		private int[] NullBasedArray;
+
 		public FixedEightInts()
 		{
 			// Every position starts at zero.
@@ -76,6 +79,9 @@ namespace Symbol
 {
 	public sealed partial class FixedEightIntBuffer : System.Collections.IEnumerable, System.Collections.Generic.IEnumerable<int>
 	{
+		// The eight values, positions 0 to 7.
+		private int[] NullBasedArray;
+
 		public FixedEightIntBuffer()
 		{
 			this.NullBasedArray = new int[8];
