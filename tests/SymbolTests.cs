@@ -72,8 +72,8 @@ namespace Symbol.Tests
 			int[] expected = { 1, 2, 3, 4, 5, 6, 7, 8 };
 			Xunit.Assert.Equal(expected, ints);
 			Xunit.Assert.Equal(expected, buffer);
-			Xunit.Assert.Equal(expected, System.Linq.Enumerable.Cast<int>((System.Collections.IEnumerable)ints));
-			Xunit.Assert.Equal(expected, System.Linq.Enumerable.Cast<int>((System.Collections.IEnumerable)buffer));
+			Xunit.Assert.Equal(System.Linq.Enumerable.Cast<object>(expected), System.Linq.Enumerable.Cast<object>(ints));
+			Xunit.Assert.Equal(System.Linq.Enumerable.Cast<object>(expected), System.Linq.Enumerable.Cast<object>(buffer));
 		}
 
 		[Xunit.Fact]
