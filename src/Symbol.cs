@@ -27,11 +27,11 @@ namespace Symbol
 
 		// Exposes the fixed integers like an array collection
 		[System.Runtime.CompilerServices.IndexerName( "index")]
-		internal int this[int left] {
+		internal int this[int position] {
 			// Positions run 0 to 7; any other position throws IndexOutOfRangeException from the
 			// array.
-			get { return this.NullBasedArray[left - 0]; }
-			set { this.NullBasedArray[left - 0] = value; }
+			get { return this.NullBasedArray[position]; }
+			set { this.NullBasedArray[position] = value; }
 		}
 
 		// Exposes for-each loops to the exposed array
@@ -102,10 +102,10 @@ namespace Symbol
 
 		// Exposes the fixed integers like an array collection
 		[System.Runtime.CompilerServices.IndexerName( "index")]
-		internal int this[int left] {
+		internal int this[int position] {
 			// Only positions 0 to 7 exist; others throw from the array.
-			get { return this.NullBasedArray[left - 0]; }
-			set { this.NullBasedArray[left - 0] = value; }
+			get { return this.NullBasedArray[position]; }
+			set { this.NullBasedArray[position] = value; }
 		}
 
 		// Exposes for-each loops to the exposed array
