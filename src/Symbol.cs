@@ -3,12 +3,12 @@ namespace Symbol
 	public sealed partial class FixedEightInts : System.Collections.IEnumerable, System.Collections.Generic.IEnumerable<int>
 	{
 		// The eight values, positions 0 to 7.
-		private int[] NullBasedArray;
+		private int[] Values;
 
 		public FixedEightInts()
 		{
 			// Every position starts at zero.
-			this.NullBasedArray = new int[8];
+			this.Values = new int[8];
 
 		}
 		
@@ -20,7 +20,7 @@ namespace Symbol
 			
 			// Copies all eight values into the new instance's own array, so later writes to either
 			// object don't reach the other.
-			System.Array.Copy( this.NullBasedArray, copy.NullBasedArray, 8);
+			System.Array.Copy( this.Values, copy.Values, 8);
 
 			return copy;
 		}
@@ -30,21 +30,21 @@ namespace Symbol
 		internal int this[int position] {
 			// Positions run 0 to 7; any other position throws IndexOutOfRangeException from the
 			// array.
-			get { return this.NullBasedArray[position]; }
-			set { this.NullBasedArray[position] = value; }
+			get { return this.Values[position]; }
+			set { this.Values[position] = value; }
 		}
 
 		// Exposes for-each loops to the exposed array
 		System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() {
 			// Return an enumerator from the array
-			return this.NullBasedArray.GetEnumerator();
+			return this.Values.GetEnumerator();
 		}
 
 		// Exposes for-each loops to the exposed array
 
 		public System.Collections.Generic.IEnumerator<int> GetEnumerator() {
 			// Return an enumerator from the array
-			return ((System.Collections.Generic.IEnumerable<int>)this.NullBasedArray).GetEnumerator();
+			return ((System.Collections.Generic.IEnumerable<int>)this.Values).GetEnumerator();
 		}
 
 		/// <summary>
@@ -54,7 +54,7 @@ namespace Symbol
 		{
 			for (int i=0; i<8; i++)
 			{
-				if (a.NullBasedArray[i] != b.NullBasedArray[i])
+				if (a.Values[i] != b.Values[i])
 					return false;
 			}
 			return true;
@@ -67,7 +67,7 @@ namespace Symbol
 		{
 			for (int i=0; i<8; i++)
 			{
-				if (a.NullBasedArray[i] != b.NullBasedArray[i])
+				if (a.Values[i] != b.Values[i])
 					return true;
 			}
 			return false;
@@ -80,11 +80,11 @@ namespace Symbol
 	public sealed partial class FixedEightIntBuffer : System.Collections.IEnumerable, System.Collections.Generic.IEnumerable<int>
 	{
 		// The eight values, positions 0 to 7.
-		private int[] NullBasedArray;
+		private int[] Values;
 
 		public FixedEightIntBuffer()
 		{
-			this.NullBasedArray = new int[8];
+			this.Values = new int[8];
 
 		}
 		
@@ -95,7 +95,7 @@ namespace Symbol
 
 			
 			// Gives the copy its own eight values, independent of this instance.
-			System.Array.Copy( this.NullBasedArray, copy.NullBasedArray, 8);
+			System.Array.Copy( this.Values, copy.Values, 8);
 
 			return copy;
 		}
@@ -104,21 +104,21 @@ namespace Symbol
 		[System.Runtime.CompilerServices.IndexerName( "index")]
 		internal int this[int position] {
 			// Only positions 0 to 7 exist; others throw from the array.
-			get { return this.NullBasedArray[position]; }
-			set { this.NullBasedArray[position] = value; }
+			get { return this.Values[position]; }
+			set { this.Values[position] = value; }
 		}
 
 		// Exposes for-each loops to the exposed array
 		System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() {
 			// Return an enumerator from the array
-			return this.NullBasedArray.GetEnumerator();
+			return this.Values.GetEnumerator();
 		}
 
 		// Exposes for-each loops to the exposed array
 
 		public System.Collections.Generic.IEnumerator<int> GetEnumerator() {
 			// Return an enumerator from the array
-			return ((System.Collections.Generic.IEnumerable<int>)this.NullBasedArray).GetEnumerator();
+			return ((System.Collections.Generic.IEnumerable<int>)this.Values).GetEnumerator();
 		}
 
 		/// <summary>
@@ -128,7 +128,7 @@ namespace Symbol
 		{
 			for (int i=0; i<8; i++)
 			{
-				if (a.NullBasedArray[i] != b.NullBasedArray[i])
+				if (a.Values[i] != b.Values[i])
 					return false;
 			}
 			return true;
@@ -138,7 +138,7 @@ namespace Symbol
 		{
 			for (int i=0; i<8; i++)
 			{
-				if (a.NullBasedArray[i] != b.NullBasedArray[i])
+				if (a.Values[i] != b.Values[i])
 					return true;
 			}
 			return false;
